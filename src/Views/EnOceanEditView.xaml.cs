@@ -1,0 +1,35 @@
+namespace PP45Inbetriebnahme.Views
+{
+    using System.Windows;
+    using System.Windows.Controls;
+    using System.Windows.Data;
+    using System.Windows.Input;
+
+    using PP45Inbetriebnahme.Controller.Parameters;
+    using PP45Inbetriebnahme.ViewModel;
+
+
+    /// <summary>
+    /// Interaktionslogik für EnOceanEditView.xaml
+    /// </summary>
+    public partial class EnOceanEditView : UserControl
+    {
+        public EnOceanEditView()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// An XAML attribute that names this handler needs the method to exist, even though it does
+        /// nothing.
+        /// </summary>
+        private void Grid_MouseDown_1(object sender, MouseButtonEventArgs e)
+        {
+        }
+
+
+        private void TextBlock_TargetUpdated(object sender, DataTransferEventArgs e)
+        {
+        }
+    }
+}
