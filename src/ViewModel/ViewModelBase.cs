@@ -3,16 +3,7 @@ namespace PP45Inbetriebnahme.ViewModel
     using System.ComponentModel;
     using System.Security.Cryptography.X509Certificates;
 
-    using ChartView.ViewModel;
-    using Wolf.FwlDatenObjekte.DeviceClass;
-    using Wolf.FwlModel.Model;
-    using Wolf.FwlModel.DeviceClass;
-
-    using SharedResources;
-    using Wolf.HeatpumpCom;
-    using PP45Inbetriebnahme.Helper;
     using PP45Inbetriebnahme.Model;
-    using Wolf.FwlServices.HeatpumpCom;
 
     /// <summary>
     /// Provides a common set of members and logic for all ViewModels

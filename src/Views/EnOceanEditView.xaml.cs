@@ -5,7 +5,6 @@ namespace PP45Inbetriebnahme.Views
     using System.Windows.Data;
     using System.Windows.Input;
 
-    using PP45Inbetriebnahme.Controller.Parameters;
     using PP45Inbetriebnahme.ViewModel;
 
 

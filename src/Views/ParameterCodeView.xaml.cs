@@ -4,7 +4,6 @@ namespace PP45Inbetriebnahme.Views
     using System.Windows;
     using System.Windows.Controls;
 
-    using PP45Inbetriebnahme.Helper;
 
     /// <summary>
     /// Interaction logic for ParameterCodeView.xaml

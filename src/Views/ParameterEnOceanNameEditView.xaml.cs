@@ -3,11 +3,6 @@ namespace PP45Inbetriebnahme.Views
     using System.Windows;
     using System.Windows.Controls;
 
-    using Wolf.FwlModel.ParameterClass;
-    using Wolf.FwlModel.DeviceClass;
-
-    using PP45Inbetriebnahme.Controller.Parameters;
-
     /// <summary>
     /// Interaktionslogik für ParameterEnOceanNameEditView.xaml
     /// </summary>
