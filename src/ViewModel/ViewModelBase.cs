@@ -1,7 +1,6 @@
 namespace PP45Inbetriebnahme.ViewModel
 {
     using System.ComponentModel;
-    using System.Security.Cryptography.X509Certificates;
 
     using PP45Inbetriebnahme.Model;
 
@@ -61,7 +60,7 @@ namespace PP45Inbetriebnahme.ViewModel
         /// <summary>
         /// Enthält die Parameter für Engineering8plus.
         /// </summary>
-        public PP45Inbetriebnahme.Model.ParameterBase Parameter { get; set; }
+        public ParameterBase Parameter { get; set; }
     }
 
     /// <summary>
